@@ -29,7 +29,7 @@ namespace WhatsAppMySelf
                 case Device.Android:
                     imageIcon.Scale = 2;
                     break;
-                case Device.WinPhone:
+                case Device.UWP:
                     imageIcon.Scale = 2;
                     break;
             }
@@ -56,7 +56,7 @@ namespace WhatsAppMySelf
                     // Only Android adds a link; the other platforms share just the text and title.
                     shareMessage.Url = "http://app-site.example/MySelfOnWhatsApp.html";
                     break;
-                case Device.WinPhone:
+                case Device.UWP:
                     break;
             }
 
