@@ -60,7 +60,7 @@ namespace WhatsAppMySelf
                     break;
             }
 
-            var taskComplete = await CrossShare.Current.Share(shareMessage);
+            await CrossShare.Current.Share(shareMessage);
         }
 
         void ToolbarItem_Clicked(object sender, EventArgs e)
